@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GetProPrompt : MonoBehaviour {
+
+	public GameObject menu;
+
+	private void GetPro(){
+		menu.SetActive(false);
+	}
+}
