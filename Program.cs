@@ -1,4 +1,4 @@
-// The start, doing the engine's part: sends the scripts Start, then each argument, as Unity's SendMessage does.
+// Entry point, doing the engine's part: sends the scripts Start, then each argument, as Unity's SendMessage does.
 using System.Linq;
 using UnityEngine;
 using static System.Reflection.BindingFlags;
